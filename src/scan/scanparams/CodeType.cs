@@ -213,7 +213,7 @@ namespace com.keyence.autoid.sdk.scan.scanparams {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams']/class[@name='CodeType']/constructor[@name='CodeType' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CodeType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CodeType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Non-zero means the Java object already exists and is being bound to this instance;
 			// creating another would orphan it.

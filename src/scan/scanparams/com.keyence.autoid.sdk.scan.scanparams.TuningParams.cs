@@ -32,7 +32,7 @@ namespace com.keyence.autoid.sdk.scan.scanparams {
 		protected TuningParams (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public TuningParams () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe TuningParams () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java instance is already bound to this object; creating
 			// another here would leave two Java peers for one wrapper.

@@ -259,7 +259,7 @@ namespace com.keyence.autoid.sdk.scan.scanparams.dataoutput
         }
 
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public IntentOutput() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe IntentOutput() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the runtime is constructing a managed peer for a
             // Java-created object. Going on would create a second Java instance.
