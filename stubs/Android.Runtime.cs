@@ -89,7 +89,7 @@ namespace Android.Runtime {
 		/// <summary>Binds the native methods of a class under mono/ to the handlers that its managed type's interfaces name.</summary>
 		static void RegisterNatives (string jniName, IntPtr cls)
 		{
-			var type = AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetTypes ()).First (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == jniName);
+			var type = AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => a.GetTypes ()).First (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == jniName);
 			var method = stackalloc IntPtr [3];
 			foreach (var m in type.GetInterfaces ().SelectMany (i => i.GetMethods ())) {
 				var r = m.GetCustomAttribute<RegisterAttribute> ();

@@ -13,17 +13,39 @@ namespace Handheld {
 		/// <summary>Which model's classes the kit's factories return: BTA500, BTA700 (the default) or DXA400_600.</summary>
 		public static string Model {
 			get => JNIEnv.GetString (_members.StaticFields.GetObjectValue ("model.Ljava/lang/String;").Handle, JniHandleOwnership.TransferLocalRef);
-			set => SetStatic ("model.Ljava/lang/String;", value);
-		}
-
-		static void SetStatic (string encodedMember, string value)
-		{
-			var local = JNIEnv.NewString (value);
-			try {
-				_members.StaticFields.SetValue (encodedMember, new JniObjectReference (local));
-			} finally {
-				JNIEnv.DeleteLocalRef (local);
+			set {
+				var local = JNIEnv.NewString (value);
+				try {
+					_members.StaticFields.SetValue ("model.Ljava/lang/String;", new JniObjectReference (local));
+				} finally {
+					JNIEnv.DeleteLocalRef (local);
+				}
 			}
 		}
+
+		/// <summary>Puts a code in front of the scanner: the next read takes it.</summary>
+		public static void Present (string codeType, string data)
+		{
+			var type = JNIEnv.NewString (codeType);
+			var text = JNIEnv.NewString (data);
+			try {
+				var args = stackalloc JniArgumentValue [2];
+				args [0] = new JniArgumentValue (type);
+				args [1] = new JniArgumentValue (text);
+				_members.StaticMethods.InvokeVoidMethod ("present.(Ljava/lang/String;Ljava/lang/String;)V", args);
+			} finally {
+				JNIEnv.DeleteLocalRef (type);
+				JNIEnv.DeleteLocalRef (text);
+			}
+		}
+
+		/// <summary>The codes read since they were last cleared, each "type:data".</summary>
+		public static string[] CollectedCodes => Strings ("collectedCodes.()[Ljava/lang/String;");
+
+		/// <summary>What was sent as key input, one entry a send.</summary>
+		public static string[] KeyInput => Strings ("keyInput.()[Ljava/lang/String;");
+
+		static string[] Strings (string encodedMember)
+			=> JNIEnv.GetArray<string> (_members.StaticMethods.InvokeObjectMethod (encodedMember, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

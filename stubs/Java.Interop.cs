@@ -142,6 +142,9 @@ namespace Java.Interop {
 
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters)
 				=> (int) Invoke (Jni.CallStaticIntMethodA, encodedMember, parameters);
+
+			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
+				=> Invoke (Jni.CallStaticVoidMethodA, encodedMember, parameters);
 		}
 
 		public sealed class JniInstanceFields {
@@ -176,6 +179,37 @@ namespace Java.Interop {
 
 			public void SetValue (string encodedMember, JniObjectReference value)
 				=> Done (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, long>) Jni.Fn (Jni.SetStaticObjectField)) (Jni.Env, members.Class, members.Id (Jni.GetStaticFieldID, encodedMember), value.Handle));
+		}
+	}
+
+	/// <summary>
+	/// Behind the C# event of an add/remove listener pair: one implementor, handed to the add method
+	/// with the first handler and to the remove method when the last handler goes.
+	/// </summary>
+	public static class EventHelper {
+
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (!(implementor?.Target is TImplementor impl)) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (!(implementor?.Target is TImplementor impl))
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				impl.Dispose ();
+				implementor = null;
+			}
 		}
 	}
 

@@ -19,7 +19,7 @@ namespace Android.Runtime {
 			CallIntMethodA = 51, CallVoidMethodA = 63, CallNonvirtualObjectMethodA = 66, CallNonvirtualBooleanMethodA = 69,
 			CallNonvirtualIntMethodA = 81, CallNonvirtualVoidMethodA = 93, GetFieldID = 94, GetObjectField = 95,
 			GetBooleanField = 96, GetIntField = 100, SetObjectField = 104, SetBooleanField = 105, SetIntField = 109,
-			GetStaticMethodID = 113, CallStaticObjectMethodA = 116, CallStaticIntMethodA = 131, GetStaticFieldID = 144,
+			GetStaticMethodID = 113, CallStaticObjectMethodA = 116, CallStaticIntMethodA = 131, CallStaticVoidMethodA = 143, GetStaticFieldID = 144,
 			GetStaticObjectField = 145, SetStaticObjectField = 154, NewString = 163, GetStringLength = 164, GetStringRegion = 220, GetArrayLength = 171,
 			NewObjectArray = 172, GetObjectArrayElement = 173, NewByteArray = 176, GetByteArrayRegion = 200,
 			SetByteArrayRegion = 208, RegisterNatives = 215;
@@ -102,6 +102,13 @@ namespace Android.Runtime {
 			if (thrown == IntPtr.Zero)
 				return;
 			((delegate* unmanaged<IntPtr, void>) Fn (ExceptionClear)) (e);
+			// A managed exception that a native callback raised comes back as itself.
+			var pending = JNINativeWrapper.Pending;
+			if (pending != null) {
+				JNINativeWrapper.Pending = null;
+				JNIEnv.DeleteLocalRef (thrown);
+				throw pending;
+			}
 			var name = JNIEnv.GetClassNameFromInstance (thrown);
 			var message = JNIEnv.GetString (JNIEnv.CallObjectMethod (thrown, "getMessage", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (thrown);

@@ -1959,6 +1959,38 @@ namespace com.keyence.autoid.sdk.scan {
 		 /// </summary>
 		 static readonly JniPeerMembers _members = new XAPeerMembers ("com/keyence/autoid/sdk/scan/ScanManager", typeof (ScanManager));
 
+		#region "Event implementation for com.keyence.autoid.sdk.scan.ScanManager.DataListener"
+
+		/// <summary>
+		/// The one DataListenerImplementor that this manager's Data event hands to AddDataListener.
+		/// It is created with the first handler and removed with the last.
+		/// </summary>
+		global::System.WeakReference weak_implementor_AddDataListener;
+
+		public event global::System.EventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.ataEventArgs> Data {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.DataListener, global::com.keyence.autoid.sdk.scan.ScanManager.DataListenerImplementor>(
+						ref weak_implementor_AddDataListener,
+						__CreateDataListenerImplementor,
+						__v => AddDataListener (__v),
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.DataListener, global::com.keyence.autoid.sdk.scan.ScanManager.DataListenerImplementor>(
+						ref weak_implementor_AddDataListener,
+						global::com.keyence.autoid.sdk.scan.ScanManager.DataListenerImplementor.__IsEmpty,
+						__v => RemoveDataListener (__v),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		global::com.keyence.autoid.sdk.scan.ScanManager.DataListenerImplementor __CreateDataListenerImplementor ()
+		{
+			return new global::com.keyence.autoid.sdk.scan.ScanManager.DataListenerImplementor (this);
+		}
+
+		#endregion
+
 
 		/// <summary>
 		/// Wraps a Java object that implements DataListener but has no managed peer, so calls on
