@@ -6,6 +6,27 @@ import android.content.Context;
 import com.keyence.autoid.sdk.ReflectionUtil;
 import com.keyence.autoid.sdk.SdkStatus;
 import handheld.Device;
+import com.keyence.autoid.sdk.scan.scanparams.CodeType;
+import com.keyence.autoid.sdk.scan.scanparams.DataFormat;
+import com.keyence.autoid.sdk.scan.scanparams.DataOutput;
+import com.keyence.autoid.sdk.scan.scanparams.ScanParams;
+import com.keyence.autoid.sdk.scan.scanparams.TuningParams;
+import com.keyence.autoid.sdk.scan.scanparams.UserFeedback;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.CodabarNw7;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Code128;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Code39;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Code93;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.CompositeGs1_128;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Coop2Of5;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Datamatrix;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Gs1Databar;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Industrial2Of5;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Itf;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Ocr;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Pdf417;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.Postal;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.QrCode;
+import com.keyence.autoid.sdk.scan.scanparams.codeParams.UpcEanJan;
 import java.util.ArrayList;
 import java.util.LinkedHashMap;
 import java.util.Map;
@@ -144,5 +165,188 @@ public abstract class ScanManager {
 			return SdkStatus.INVALID_PARAM;
 		Device.configGroup = groupId;
 		return SdkStatus.SUCCESS;
+	}
+	/** Keeps a copy of the settings in the current config group. */
+	private static SdkStatus set (Object settings) {
+		if (settings == null)
+			return SdkStatus.INVALID_PARAM;
+		Device.keep (settings);
+		return SdkStatus.SUCCESS;
+	}
+
+	/** Writes the settings kept in the current config group, or the defaults, into the object. */
+	private static SdkStatus get (Object settings) {
+		if (settings == null)
+			return SdkStatus.INVALID_PARAM;
+		Device.fill (settings);
+		return SdkStatus.SUCCESS;
+	}
+
+	public SdkStatus getConfig (CodabarNw7 codabarNw7) {
+		return get (codabarNw7);
+	}
+
+	public SdkStatus setConfig (CodabarNw7 codabarNw7) {
+		return set (codabarNw7);
+	}
+
+	public SdkStatus getConfig (Code128 code128) {
+		return get (code128);
+	}
+
+	public SdkStatus setConfig (Code128 code128) {
+		return set (code128);
+	}
+
+	public SdkStatus getConfig (Code39 code39) {
+		return get (code39);
+	}
+
+	public SdkStatus setConfig (Code39 code39) {
+		return set (code39);
+	}
+
+	public SdkStatus getConfig (Code93 code93) {
+		return get (code93);
+	}
+
+	public SdkStatus setConfig (Code93 code93) {
+		return set (code93);
+	}
+
+	public SdkStatus getConfig (CompositeGs1_128 compositeGs1_128) {
+		return get (compositeGs1_128);
+	}
+
+	public SdkStatus setConfig (CompositeGs1_128 compositeGs1_128) {
+		return set (compositeGs1_128);
+	}
+
+	public SdkStatus getConfig (Coop2Of5 coop2Of5) {
+		return get (coop2Of5);
+	}
+
+	public SdkStatus setConfig (Coop2Of5 coop2Of5) {
+		return set (coop2Of5);
+	}
+
+	public SdkStatus getConfig (Datamatrix datamatrix) {
+		return get (datamatrix);
+	}
+
+	public SdkStatus setConfig (Datamatrix datamatrix) {
+		return set (datamatrix);
+	}
+
+	public SdkStatus getConfig (Gs1Databar gs1Databar) {
+		return get (gs1Databar);
+	}
+
+	public SdkStatus setConfig (Gs1Databar gs1Databar) {
+		return set (gs1Databar);
+	}
+
+	public SdkStatus getConfig (Industrial2Of5 industrial2Of5) {
+		return get (industrial2Of5);
+	}
+
+	public SdkStatus setConfig (Industrial2Of5 industrial2Of5) {
+		return set (industrial2Of5);
+	}
+
+	public SdkStatus getConfig (Itf itf) {
+		return get (itf);
+	}
+
+	public SdkStatus setConfig (Itf itf) {
+		return set (itf);
+	}
+
+	public SdkStatus getConfig (Ocr ocr) {
+		return get (ocr);
+	}
+
+	public SdkStatus setConfig (Ocr ocr) {
+		return set (ocr);
+	}
+
+	public SdkStatus getConfig (Pdf417 pdf417) {
+		return get (pdf417);
+	}
+
+	public SdkStatus setConfig (Pdf417 pdf417) {
+		return set (pdf417);
+	}
+
+	public SdkStatus getConfig (Postal postal) {
+		return get (postal);
+	}
+
+	public SdkStatus setConfig (Postal postal) {
+		return set (postal);
+	}
+
+	public SdkStatus getConfig (QrCode qrCode) {
+		return get (qrCode);
+	}
+
+	public SdkStatus setConfig (QrCode qrCode) {
+		return set (qrCode);
+	}
+
+	public SdkStatus getConfig (UpcEanJan upcEanJan) {
+		return get (upcEanJan);
+	}
+
+	public SdkStatus setConfig (UpcEanJan upcEanJan) {
+		return set (upcEanJan);
+	}
+
+	public SdkStatus getConfig (CodeType codeType) {
+		return get (codeType);
+	}
+
+	public SdkStatus setConfig (CodeType codeType) {
+		return set (codeType);
+	}
+
+	public SdkStatus getConfig (DataFormat dataFormat) {
+		return get (dataFormat);
+	}
+
+	public SdkStatus setConfig (DataFormat dataFormat) {
+		return set (dataFormat);
+	}
+
+	public SdkStatus getConfig (DataOutput dataOutput) {
+		return get (dataOutput);
+	}
+
+	public SdkStatus setConfig (DataOutput dataOutput) {
+		return set (dataOutput);
+	}
+
+	public SdkStatus getConfig (ScanParams scanParams) {
+		return get (scanParams);
+	}
+
+	public SdkStatus setConfig (ScanParams scanParams) {
+		return set (scanParams);
+	}
+
+	public SdkStatus getConfig (TuningParams tuningParams) {
+		return get (tuningParams);
+	}
+
+	public SdkStatus setConfig (TuningParams tuningParams) {
+		return set (tuningParams);
+	}
+
+	public SdkStatus getConfig (UserFeedback userFeedback) {
+		return get (userFeedback);
+	}
+
+	public SdkStatus setConfig (UserFeedback userFeedback) {
+		return set (userFeedback);
 	}
 }

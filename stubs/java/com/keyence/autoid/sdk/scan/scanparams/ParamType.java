@@ -1,0 +1,7 @@
+// Stand-in for the kit's ParamType, written from the binding in src/: the fields, nested objects,
+// enum constants and methods that it names, each object holding its defaults.
+package com.keyence.autoid.sdk.scan.scanparams;
+
+public enum ParamType {
+	BOOLEAN, FLOAT, INT, STRING
+}

@@ -1,0 +1,6 @@
+// Stand-in for the kit's Postal, written from the binding in src/: the fields, nested objects,
+// enum constants and methods that it names, each object holding its defaults.
+package com.keyence.autoid.sdk.scan.scanparams.codeParams;
+
+public class Postal {
+}
