@@ -12,7 +12,7 @@ namespace Handheld {
 
 		/// <summary>Which model's classes the kit's factories return: BTA500, BTA700 (the default) or DXA400_600.</summary>
 		public static string Model {
-			get => JNIEnv.GetString (_members.StaticFields.GetObjectValue ("model.Ljava/lang/String;").Handle, JniHandleOwnership.TransferLocalRef);
+			get => StaticString ("model.Ljava/lang/String;");
 			set {
 				var local = JNIEnv.NewString (value);
 				try {
@@ -22,6 +22,15 @@ namespace Handheld {
 				}
 			}
 		}
+
+		/// <summary>What the LED was started with (colour, on and off periods, repeat count), or "off".</summary>
+		public static string Led => StaticString ("led.Ljava/lang/String;");
+
+		/// <summary>What the buzzer was started with (tone, on and off periods, repeat count), or "off".</summary>
+		public static string Buzzer => StaticString ("buzzer.Ljava/lang/String;");
+
+		static string StaticString (string encodedMember)
+			=> JNIEnv.GetString (_members.StaticFields.GetObjectValue (encodedMember).Handle, JniHandleOwnership.TransferLocalRef);
 
 		/// <summary>Puts a code in front of the scanner: the next read takes it.</summary>
 		public static void Present (string codeType, string data)

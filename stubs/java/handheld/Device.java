@@ -34,6 +34,9 @@ public final class Device {
 	public static final List<String> keyInput = new ArrayList<> ();
 	public static boolean reading;
 	public static boolean locked;
+	/** The LED and the buzzer: what they were started with, or "off". */
+	public static String led = "off";
+	public static String buzzer = "off";
 
 	private Device () {
 	}
@@ -51,6 +54,11 @@ public final class Device {
 
 	public static String[] keyInput () {
 		return keyInput.toArray (new String [0]);
+	}
+
+	/** The device grants no licence. */
+	public static boolean isLicensed (Object function) {
+		return false;
 	}
 
 	/** Keeps a copy of a settings object's values, nested objects included, in the current group. */

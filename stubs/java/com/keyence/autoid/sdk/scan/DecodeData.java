@@ -9,8 +9,12 @@ public class DecodeData {
 	final byte[] rawData;
 
 	DecodeData (String codeType, String data) {
+		this (codeType, data, data.getBytes (StandardCharsets.UTF_8));
+	}
+
+	DecodeData (String codeType, String data, byte[] rawData) {
 		this.codeType = codeType;
 		this.data = data;
-		this.rawData = data.getBytes (StandardCharsets.UTF_8);
+		this.rawData = rawData;
 	}
 }

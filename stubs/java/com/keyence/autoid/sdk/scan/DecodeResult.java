@@ -1,11 +1,13 @@
 // Stand-in for the kit's DecodeResult, written from the binding in src/: the result of one read and
-// the codes it holds.
+// the codes it holds, which it writes into a Parcel and reads back from one.
 package com.keyence.autoid.sdk.scan;
 
+import android.os.Parcel;
+import android.os.Parcelable;
 import java.util.ArrayList;
 import java.util.List;
 
-public class DecodeResult {
+public class DecodeResult implements Parcelable {
 
 	public enum Result {
 		SUCCESS, FAILED, TIMEOUT, CANCELED, ALERT, SUCCESS_TEMPORARY, UPDATE_COLLECTION_DATA, OCR_MULTI_DATES, OCR_MULTI_DATES_ALERT
@@ -17,6 +19,37 @@ public class DecodeResult {
 	public DecodeResult (Result result, ArrayList<DecodeData> decodeDataArray) {
 		this.result = result;
 		this.decodeDataArray = decodeDataArray;
+	}
+
+	public static final Parcelable.Creator<DecodeResult> CREATOR = new Parcelable.Creator<DecodeResult> () {
+		public DecodeResult createFromParcel (Parcel source) {
+			return new DecodeResult (source);
+		}
+
+		public DecodeResult[] newArray (int size) {
+			return new DecodeResult [size];
+		}
+	};
+
+	protected DecodeResult (Parcel in) {
+		result = Result.valueOf (in.readString ());
+		decodeDataArray = new ArrayList<> ();
+		for (int i = in.readInt (); i > 0; i--)
+			decodeDataArray.add (new DecodeData (in.readString (), in.readString (), in.createByteArray ()));
+	}
+
+	public int describeContents () {
+		return 0;
+	}
+
+	public void writeToParcel (Parcel dest, int flags) {
+		dest.writeString (result.name ());
+		dest.writeInt (decodeDataArray.size ());
+		for (DecodeData d : decodeDataArray) {
+			dest.writeString (d.codeType);
+			dest.writeString (d.data);
+			dest.writeByteArray (d.rawData);
+		}
 	}
 
 	public Result getResult () {
