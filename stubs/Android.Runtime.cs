@@ -76,7 +76,9 @@ namespace Android.Runtime {
 			lock (classes) {
 				if (classes.TryGetValue (jniName, out var cls))
 					return cls;
-				var local = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jni.Fn (Jni.FindClass)) (Jni.Env, Marshal.StringToHGlobalAnsi (jniName));
+				var name = Marshal.StringToHGlobalAnsi (jniName);
+				var local = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jni.Fn (Jni.FindClass)) (Jni.Env, name);
+				Marshal.FreeHGlobal (name);
 				Jni.Check ();
 				classes [jniName] = cls = NewGlobalRef (local);
 				DeleteLocalRef (local);
@@ -108,7 +110,9 @@ namespace Android.Runtime {
 
 		internal static void ThrowNew (string jniClass, string message)
 		{
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Jni.Fn (Jni.ThrowNew)) (Jni.Env, FindClass (jniClass), Marshal.StringToHGlobalAnsi (message ?? ""));
+			var text = Marshal.StringToHGlobalAnsi (message ?? "");
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Jni.Fn (Jni.ThrowNew)) (Jni.Env, FindClass (jniClass), text);
+			Marshal.FreeHGlobal (text);
 		}
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jni.Fn (Jni.NewGlobalRef)) (Jni.Env, jobject);
@@ -139,7 +143,7 @@ namespace Android.Runtime {
 		{
 			if (value == null || value.Handle == IntPtr.Zero)
 				return IntPtr.Zero;
-			return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jni.Fn (25)) (Jni.Env, value.Handle);
+			return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jni.Fn (Jni.NewLocalRef)) (Jni.Env, value.Handle);
 		}
 
 		public static IntPtr NewString (string text)
@@ -524,16 +528,17 @@ namespace Android.Runtime {
 		public object SyncRoot => this;
 		public void Add (object key, object value) => Put (Handle, key, value);
 		public void Clear () => JNIEnv.CallVoid (Handle, "clear", "()V");
-		public bool Contains (object key) => CallWithKey ("get", key) is var v && v != IntPtr.Zero && Release (v);
+
+		public bool Contains (object key)
+		{
+			var value = CallWithKey ("get", key);
+			JNIEnv.DeleteLocalRef (value);
+			return value != IntPtr.Zero;
+		}
+
 		public void Remove (object key) => JNIEnv.DeleteLocalRef (CallWithKey ("remove", key));
 		public void CopyTo (Array array, int index) => Entries ().CopyTo (array, index);
 		public IDictionaryEnumerator GetEnumerator () => Entries ().GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
-
-		static bool Release (IntPtr local)
-		{
-			JNIEnv.DeleteLocalRef (local);
-			return true;
-		}
 	}
 }

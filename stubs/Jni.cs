@@ -14,7 +14,7 @@ namespace Android.Runtime {
 
 		// Slots of the JNIEnv function table, in the order of the JDK's include/jni.h.
 		internal const int FindClass = 6, GetSuperclass = 10, ThrowNew = 14, ExceptionOccurred = 15, ExceptionClear = 17,
-			NewGlobalRef = 21, DeleteGlobalRef = 22, DeleteLocalRef = 23, IsSameObject = 24, AllocObject = 27, NewObjectA = 30,
+			NewGlobalRef = 21, DeleteGlobalRef = 22, DeleteLocalRef = 23, IsSameObject = 24, NewLocalRef = 25, AllocObject = 27, NewObjectA = 30,
 			GetObjectClass = 31, IsInstanceOf = 32, GetMethodID = 33, CallObjectMethodA = 36, CallBooleanMethodA = 39,
 			CallIntMethodA = 51, CallVoidMethodA = 63, CallNonvirtualObjectMethodA = 66, CallNonvirtualBooleanMethodA = 69,
 			CallNonvirtualIntMethodA = 81, CallNonvirtualVoidMethodA = 93, GetFieldID = 94, GetObjectField = 95,
