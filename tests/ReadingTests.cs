@@ -99,6 +99,20 @@ public class ReadingTests : IDisposable {
 	}
 
 	[Fact]
+	public void TheEventAddsItsListenerOnce ()
+	{
+		manager.Data += OnData;
+		var implementor = (WeakReference) typeof (ScanManager).GetField ("weak_implementor_AddDataListener", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (manager);
+		Assert.Same (SdkStatus.ALREADY_EXIST, manager.AddDataListener ((ScanManager.DataListener) implementor.Target));
+
+		Device.Present ("QR", "once");
+		manager.StartRead ();
+
+		Assert.Equal (2, results.Count);
+		Assert.Same (results [0], results [1]);
+	}
+
+	[Fact]
 	public void KeyInputSentComesBack ()
 	{
 		var before = Device.KeyInput.Length;
