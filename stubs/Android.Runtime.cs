@@ -104,6 +104,8 @@ namespace Android.Runtime {
 				method [1] = Marshal.StringToHGlobalAnsi (r.Signature);
 				method [2] = Marshal.GetFunctionPointerForDelegate (handler);
 				((delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int, int>) Jni.Fn (Jni.RegisterNatives)) (Jni.Env, cls, method, 1);
+				Marshal.FreeHGlobal (method [0]);
+				Marshal.FreeHGlobal (method [1]);
 				Jni.Check ();
 			}
 		}
@@ -227,11 +229,14 @@ namespace Android.Runtime {
 		{
 			var cls = GetObjectClass (jobject);
 			try {
-				return GetString (CallObjectMethod (cls, "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
+				return GetClassName (cls);
 			} finally {
 				DeleteLocalRef (cls);
 			}
 		}
+
+		/// <summary>The Java name of a class, as Class.getName gives it.</summary>
+		internal static string GetClassName (IntPtr jclass) => GetString (CallObjectMethod (jclass, "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
 
 		/// <summary>The JNI name that a bound type, or the nearest bound type it derives from, registers.</summary>
 		public static string GetJniName (Type type)
@@ -315,15 +320,29 @@ namespace Android.Runtime {
 
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] constructorParameters)
 		{
+			fixed (JValue* a = constructorParameters)
+				Construct (instance, signature, a);
+		}
+
+		/// <summary>Runs the constructor of an allocated instance's class on it.</summary>
+		internal static void Construct (IntPtr instance, string signature, void* parameters)
+		{
 			var cls = GetObjectClass (instance);
 			try {
 				var id = GetMethodID (cls, "<init>", signature);
-				fixed (JValue* a = constructorParameters)
-					((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) Jni.Fn (Jni.CallNonvirtualVoidMethodA)) (Jni.Env, instance, cls, id, a);
+				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void*, void>) Jni.Fn (Jni.CallNonvirtualVoidMethodA)) (Jni.Env, instance, cls, id, parameters);
 				Jni.Check ();
 			} finally {
 				DeleteLocalRef (cls);
 			}
+		}
+
+		/// <summary>A new instance of the named class, made with its no-argument constructor.</summary>
+		internal static IntPtr NewObject (string jniClassName)
+		{
+			var instance = StartCreateInstance (jniClassName, "()V");
+			FinishCreateInstance (instance, "()V");
+			return instance;
 		}
 	}
 
@@ -407,14 +426,11 @@ namespace Android.Runtime {
 		/// <summary>A new java.util.ArrayList holding the given values.</summary>
 		internal static IntPtr NewArrayList (IEnumerable values)
 		{
-			var list = JNIEnv.StartCreateInstance ("java/util/ArrayList", "()V");
-			JNIEnv.FinishCreateInstance (list, "()V");
-			if (values != null) {
-				foreach (var v in values) {
-					var local = JNIEnv.ToJava (v);
-					JNIEnv.CallVoid (list, "add", "(Ljava/lang/Object;)Z", new JniArgumentValue (local));
-					JNIEnv.DeleteLocalRef (local);
-				}
+			var list = JNIEnv.NewObject ("java/util/ArrayList");
+			foreach (var v in values) {
+				var local = JNIEnv.ToJava (v);
+				JNIEnv.CallVoid (list, "add", "(Ljava/lang/Object;)Z", new JniArgumentValue (local));
+				JNIEnv.DeleteLocalRef (local);
 			}
 			return list;
 		}
@@ -478,8 +494,7 @@ namespace Android.Runtime {
 		{
 			if (dictionary == null)
 				return IntPtr.Zero;
-			var map = JNIEnv.StartCreateInstance ("java/util/HashMap", "()V");
-			JNIEnv.FinishCreateInstance (map, "()V");
+			var map = JNIEnv.NewObject ("java/util/HashMap");
 			foreach (DictionaryEntry e in dictionary)
 				Put (map, e.Key, e.Value);
 			return map;

@@ -22,11 +22,8 @@ namespace Android.App {
 		/// <summary>The app's Context: a Java android.content.Context, made on first use.</summary>
 		public static Android.Content.Context Context {
 			get {
-				if (context == null) {
-					var handle = JNIEnv.StartCreateInstance ("android/content/Context", "()V");
-					JNIEnv.FinishCreateInstance (handle, "()V");
-					context = Java.Lang.Object.GetObject<Android.Content.Context> (handle, JniHandleOwnership.TransferLocalRef);
-				}
+				if (context == null)
+					context = Java.Lang.Object.GetObject<Android.Content.Context> (JNIEnv.NewObject ("android/content/Context"), JniHandleOwnership.TransferLocalRef);
 				return context;
 			}
 		}

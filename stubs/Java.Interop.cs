@@ -84,16 +84,7 @@ namespace Java.Interop {
 			}
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
-			{
-				var obj = self.PeerReference.Handle;
-				var cls = JNIEnv.GetObjectClass (obj);
-				try {
-					var id = JNIEnv.GetMethodID (cls, "<init>", constructorSignature);
-					Done (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, long>) Jni.Fn (Jni.CallNonvirtualVoidMethodA)) (Jni.Env, obj, cls, id, parameters));
-				} finally {
-					JNIEnv.DeleteLocalRef (cls);
-				}
-			}
+				=> JNIEnv.Construct (self.PeerReference.Handle, constructorSignature, parameters);
 
 			/// <summary>
 			/// Virtual when the instance's type is this class's managed peer type (or always, for the

@@ -89,7 +89,7 @@ namespace Java.Lang {
 		{
 			var cls = JNIEnv.GetObjectClass (handle);
 			while (cls != IntPtr.Zero) {
-				var name = JNIEnv.GetString (JNIEnv.CallObjectMethod (cls, "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
+				var name = JNIEnv.GetClassName (cls).Replace ('.', '/');
 				var super = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jni.Fn (Jni.GetSuperclass)) (Jni.Env, cls);
 				JNIEnv.DeleteLocalRef (cls);
 				cls = super;

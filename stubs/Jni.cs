@@ -14,14 +14,14 @@ namespace Android.Runtime {
 
 		// Slots of the JNIEnv function table, in the order of the JDK's include/jni.h.
 		internal const int FindClass = 6, GetSuperclass = 10, ThrowNew = 14, ExceptionOccurred = 15, ExceptionClear = 17,
-			NewGlobalRef = 21, DeleteGlobalRef = 22, DeleteLocalRef = 23, IsSameObject = 24, NewLocalRef = 25, AllocObject = 27, NewObjectA = 30,
+			NewGlobalRef = 21, DeleteGlobalRef = 22, DeleteLocalRef = 23, IsSameObject = 24, NewLocalRef = 25, AllocObject = 27,
 			GetObjectClass = 31, IsInstanceOf = 32, GetMethodID = 33, CallObjectMethodA = 36, CallBooleanMethodA = 39,
 			CallIntMethodA = 51, CallVoidMethodA = 63, CallNonvirtualObjectMethodA = 66, CallNonvirtualBooleanMethodA = 69,
 			CallNonvirtualIntMethodA = 81, CallNonvirtualVoidMethodA = 93, GetFieldID = 94, GetObjectField = 95,
 			GetBooleanField = 96, GetIntField = 100, SetObjectField = 104, SetBooleanField = 105, SetIntField = 109,
 			GetStaticMethodID = 113, CallStaticObjectMethodA = 116, CallStaticIntMethodA = 131, CallStaticVoidMethodA = 143, GetStaticFieldID = 144,
 			GetStaticObjectField = 145, SetStaticObjectField = 154, NewString = 163, GetStringLength = 164, GetStringRegion = 220, GetArrayLength = 171,
-			NewObjectArray = 172, GetObjectArrayElement = 173, NewByteArray = 176, GetByteArrayRegion = 200,
+			GetObjectArrayElement = 173, NewByteArray = 176, GetByteArrayRegion = 200,
 			SetByteArrayRegion = 208, RegisterNatives = 215;
 
 		static IntPtr vm;
