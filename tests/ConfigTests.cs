@@ -29,6 +29,9 @@ public class ConfigTests : IDisposable {
 	[Fact]
 	public void ScanParamsComeBack ()
 	{
+		// A nested enum reached through a field of type Object is read before any of its constants.
+		Assert.IsType<Decoder.IlluminationLed> (new ScanParams ().decoder.illuminationLed);
+
 		var p = new ScanParams ();
 		p.decoder.checkCount = 3;
 		p.decoder.scanningLevel = Decoder.ScanningLevel.HARD;

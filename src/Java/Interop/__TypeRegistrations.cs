@@ -54,9 +54,10 @@ namespace Java.Interop {
 			if (managedType == null)
 				return null;
 			// With no assembly part in the name, Type.GetType searches only the calling assembly
-			// and the core library, so every bound type must live in this assembly. An unknown
-			// name yields null rather than an exception.
-			return Type.GetType (managedType);
+			// and the core library, so every bound type must live in this assembly. A nested type
+			// is written Outer/Inner and reflection names it Outer+Inner. An unknown name yields
+			// null rather than an exception.
+			return Type.GetType (managedType.Replace ('/', '+'));
 		}
 
 		/// <summary>
