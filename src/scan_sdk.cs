@@ -502,7 +502,7 @@ namespace com.keyence.autoid.sdk.scan
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan']/class[@name='Const']/field[@name='CLASS_TUNING_PARAMS']"
 		[Register ("CLASS_TUNING_PARAMS")]
-		public const string ClassTuningParams = (string) "com.keyence.autoid.sdk.scan.scanparams.TuningParams";
+		public const string CLASS_TUNING_PARAMS = (string) "com.keyence.autoid.sdk.scan.scanparams.TuningParams";
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan']/class[@name='Const']/field[@name='CLASS_USER_FEEDBACK']"
 		[Register ("CLASS_USER_FEEDBACK")]

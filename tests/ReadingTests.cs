@@ -19,7 +19,7 @@ public class ReadingTests : IDisposable {
 		manager.Data += OnData;
 	}
 
-	void OnData (object sender, ScanManager.ataEventArgs e) => results.Add (e.P0);
+	void OnData (object sender, ScanManager.DataEventArgs e) => results.Add (e.P0);
 
 	public void Dispose () => manager.ReleaseScanManager ();
 

@@ -1967,7 +1967,7 @@ namespace com.keyence.autoid.sdk.scan {
 		/// </summary>
 		global::System.WeakReference weak_implementor_AddDataListener;
 
-		public event global::System.EventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.ataEventArgs> Data {
+		public event global::System.EventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.DataEventArgs> Data {
 			add {
 				global::Java.Interop.EventHelper.AddEventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.DataListener, global::com.keyence.autoid.sdk.scan.ScanManager.DataListenerImplementor>(
 						ref weak_implementor_AddDataListener,
@@ -2125,11 +2125,11 @@ namespace com.keyence.autoid.sdk.scan {
 		/// Event data for one decode result delivered through DataListenerImplementor. It holds the
 		/// reference it was given, which may be null.
 		/// </summary>
-		public class ataEventArgs : global::System.EventArgs {
+		public class DataEventArgs : global::System.EventArgs {
 
 			global::com.keyence.autoid.sdk.scan.DecodeResult p0;
 
-			public ataEventArgs (global::com.keyence.autoid.sdk.scan.DecodeResult p0)
+			public DataEventArgs (global::com.keyence.autoid.sdk.scan.DecodeResult p0)
 			{
 				this.p0 = p0;
 			}
@@ -2169,7 +2169,7 @@ namespace com.keyence.autoid.sdk.scan {
 			/// A public field, so handlers can be combined and removed directly. null means no
 			/// handler is attached.
 			/// </summary>
-			public global::System.EventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.ataEventArgs> Handler;
+			public global::System.EventHandler<global::com.keyence.autoid.sdk.scan.ScanManager.DataEventArgs> Handler;
 
 			public void OnDataReceived (global::com.keyence.autoid.sdk.scan.DecodeResult p0)
 			{
@@ -2179,7 +2179,7 @@ namespace com.keyence.autoid.sdk.scan {
 				var __h = Handler;
 				// With no handler attached, the decode result is dropped without any error.
 				if (__h != null)
-					__h (sender, new global::com.keyence.autoid.sdk.scan.ScanManager.ataEventArgs (p0));
+					__h (sender, new global::com.keyence.autoid.sdk.scan.ScanManager.DataEventArgs (p0));
 			}
 
 			/// <summary>
